@@ -1,0 +1,106 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace google.protobuf {
+  /// <summary>
+  /// Holds the descriptors of the standard wrapper messages, each one field `value`, which the
+  /// step schema uses to tell an unset number from zero.
+  /// </summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static class Wrappers {
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_DoubleValue__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.DoubleValue, global::google.protobuf.DoubleValue.Builder> internal__static_google_protobuf_DoubleValue__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_FloatValue__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.FloatValue, global::google.protobuf.FloatValue.Builder> internal__static_google_protobuf_FloatValue__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_Int64Value__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.Int64Value, global::google.protobuf.Int64Value.Builder> internal__static_google_protobuf_Int64Value__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_UInt64Value__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.UInt64Value, global::google.protobuf.UInt64Value.Builder> internal__static_google_protobuf_UInt64Value__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_Int32Value__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.Int32Value, global::google.protobuf.Int32Value.Builder> internal__static_google_protobuf_Int32Value__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_UInt32Value__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.UInt32Value, global::google.protobuf.UInt32Value.Builder> internal__static_google_protobuf_UInt32Value__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_BoolValue__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.BoolValue, global::google.protobuf.BoolValue.Builder> internal__static_google_protobuf_BoolValue__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_StringValue__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.StringValue, global::google.protobuf.StringValue.Builder> internal__static_google_protobuf_StringValue__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_google_protobuf_BytesValue__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::google.protobuf.BytesValue, global::google.protobuf.BytesValue.Builder> internal__static_google_protobuf_BytesValue__FieldAccessorTable;
+    #endregion
+    #region Descriptor
+    public static pbd::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbd::FileDescriptor descriptor;
+    #endregion
+    #region Extensions
+    public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
+    }
+    #endregion
+    static Wrappers() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Ch5nb29nbGUvcHJvdG9idWYvd3JhcHBlcnMucHJvdG8SD2dvb2dsZS5wcm90",
+            "b2J1ZiIjCgtEb3VibGVWYWx1ZRIUCgV2YWx1ZRgBIAEoAVIFdmFsdWUiIgoK",
+            "RmxvYXRWYWx1ZRIUCgV2YWx1ZRgBIAEoAlIFdmFsdWUiIgoKSW50NjRWYWx1",
+            "ZRIUCgV2YWx1ZRgBIAEoA1IFdmFsdWUiIwoLVUludDY0VmFsdWUSFAoFdmFs",
+            "dWUYASABKARSBXZhbHVlIiIKCkludDMyVmFsdWUSFAoFdmFsdWUYASABKAVS",
+            "BXZhbHVlIiMKC1VJbnQzMlZhbHVlEhQKBXZhbHVlGAEgASgNUgV2YWx1ZSIh",
+            "CglCb29sVmFsdWUSFAoFdmFsdWUYASABKAhSBXZhbHVlIiMKC1N0cmluZ1Zh",
+            "bHVlEhQKBXZhbHVlGAEgASgJUgV2YWx1ZSIiCgpCeXRlc1ZhbHVlEhQKBXZh",
+            "bHVlGAEgASgMUgV2YWx1ZWIGcHJvdG8z"));
+      pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
+        descriptor = root;
+        internal__static_google_protobuf_DoubleValue__Descriptor = Descriptor.MessageTypes[0];
+        internal__static_google_protobuf_DoubleValue__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.DoubleValue, global::google.protobuf.DoubleValue.Builder>(internal__static_google_protobuf_DoubleValue__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_FloatValue__Descriptor = Descriptor.MessageTypes[1];
+        internal__static_google_protobuf_FloatValue__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.FloatValue, global::google.protobuf.FloatValue.Builder>(internal__static_google_protobuf_FloatValue__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_Int64Value__Descriptor = Descriptor.MessageTypes[2];
+        internal__static_google_protobuf_Int64Value__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.Int64Value, global::google.protobuf.Int64Value.Builder>(internal__static_google_protobuf_Int64Value__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_UInt64Value__Descriptor = Descriptor.MessageTypes[3];
+        internal__static_google_protobuf_UInt64Value__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.UInt64Value, global::google.protobuf.UInt64Value.Builder>(internal__static_google_protobuf_UInt64Value__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_Int32Value__Descriptor = Descriptor.MessageTypes[4];
+        internal__static_google_protobuf_Int32Value__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.Int32Value, global::google.protobuf.Int32Value.Builder>(internal__static_google_protobuf_Int32Value__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_UInt32Value__Descriptor = Descriptor.MessageTypes[5];
+        internal__static_google_protobuf_UInt32Value__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.UInt32Value, global::google.protobuf.UInt32Value.Builder>(internal__static_google_protobuf_UInt32Value__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_BoolValue__Descriptor = Descriptor.MessageTypes[6];
+        internal__static_google_protobuf_BoolValue__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.BoolValue, global::google.protobuf.BoolValue.Builder>(internal__static_google_protobuf_BoolValue__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_StringValue__Descriptor = Descriptor.MessageTypes[7];
+        internal__static_google_protobuf_StringValue__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.StringValue, global::google.protobuf.StringValue.Builder>(internal__static_google_protobuf_StringValue__Descriptor,
+                new string[] { "Value", });
+        internal__static_google_protobuf_BytesValue__Descriptor = Descriptor.MessageTypes[8];
+        internal__static_google_protobuf_BytesValue__FieldAccessorTable =
+            new pb::FieldAccess.FieldAccessorTable<global::google.protobuf.BytesValue, global::google.protobuf.BytesValue.Builder>(internal__static_google_protobuf_BytesValue__Descriptor,
+                new string[] { "Value", });
+        pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
+        RegisterAllExtensions(registry);
+        return registry;
+      };
+      pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
+          new pbd::FileDescriptor[] {
+          }, assigner);
+    }
+  }
+}
+
+#endregion Designer generated code
