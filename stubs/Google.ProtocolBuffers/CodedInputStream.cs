@@ -20,17 +20,10 @@ namespace Google.ProtocolBuffers {
     bool ReadSInt64(ref long value);
     bool ReadEnum(ref int value);
     void ReadMessage(IBuilder builder, ExtensionRegistry extensionRegistry);
-    void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list);
     void ReadFloatArray(uint fieldTag, string fieldName, ICollection<float> list);
-    void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
-    void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
     void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list);
-    void ReadFixed64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
-    void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list);
     void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list);
-    void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list);
     void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list);
-    void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
     void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType, ExtensionRegistry registry) where T : IMessage;
   }
 
@@ -98,17 +91,10 @@ namespace Google.ProtocolBuffers {
       }
     }
 
-    public void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list) { ReadPackable(fieldTag, list, s => s.ReadDouble()); }
     public void ReadFloatArray(uint fieldTag, string fieldName, ICollection<float> list) { ReadPackable(fieldTag, list, s => s.ReadFloat()); }
-    public void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadPackable(fieldTag, list, s => s.ReadInt64()); }
-    public void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list) { ReadPackable(fieldTag, list, s => s.ReadUInt64()); }
     public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadPackable(fieldTag, list, s => s.ReadInt32()); }
-    public void ReadFixed64Array(uint fieldTag, string fieldName, ICollection<ulong> list) { ReadPackable(fieldTag, list, s => s.ReadFixed64()); }
-    public void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list) { ReadPackable(fieldTag, list, s => s.ReadBool()); }
     public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { list.Add(Read(input, s => s.ReadString())); }
-    public void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list) { list.Add(new ByteString(Read(input, s => s.ReadBytes()))); }
     public void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list) { ReadPackable(fieldTag, list, s => s.ReadUInt32()); }
-    public void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadPackable(fieldTag, list, s => s.ReadSInt64()); }
 
     /// <summary>Keeps the field whose tag was read last in the builder's unknown fields.</summary>
     internal void ReadUnknownField(UnknownFieldSet.Builder unknownFields) {

@@ -19,27 +19,13 @@ namespace Google.ProtocolBuffers {
     void WriteSInt64(int fieldNumber, string fieldName, long value);
     void WriteEnum(int fieldNumber, string fieldName, int value);
     void WriteMessage(int fieldNumber, string fieldName, IMessage value);
-    void WriteDoubleArray(int fieldNumber, string fieldName, IEnumerable<double> list);
-    void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list);
-    void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list);
-    void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
     void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-    void WriteFixed64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list);
-    void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list);
     void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
-    void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list);
     void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list);
-    void WriteSInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list);
     void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage;
-    void WritePackedDoubleArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<double> list);
     void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list);
-    void WritePackedInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list);
-    void WritePackedUInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list);
     void WritePackedInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list);
-    void WritePackedFixed64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list);
-    void WritePackedBoolArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<bool> list);
     void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list);
-    void WritePackedSInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list);
   }
 
   /// <summary>
@@ -71,17 +57,9 @@ namespace Google.ProtocolBuffers {
       value.WriteTo(this);
     }
 
-    public void WriteDoubleArray(int fieldNumber, string fieldName, IEnumerable<double> list) { foreach (double value in list) WriteDouble(fieldNumber, fieldName, value); }
-    public void WriteFloatArray(int fieldNumber, string fieldName, IEnumerable<float> list) { foreach (float value in list) WriteFloat(fieldNumber, fieldName, value); }
-    public void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list) { foreach (long value in list) WriteInt64(fieldNumber, fieldName, value); }
-    public void WriteUInt64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list) { foreach (ulong value in list) WriteUInt64(fieldNumber, fieldName, value); }
     public void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list) { foreach (int value in list) WriteInt32(fieldNumber, fieldName, value); }
-    public void WriteFixed64Array(int fieldNumber, string fieldName, IEnumerable<ulong> list) { foreach (ulong value in list) WriteFixed64(fieldNumber, fieldName, value); }
-    public void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list) { foreach (bool value in list) WriteBool(fieldNumber, fieldName, value); }
     public void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list) { foreach (string value in list) WriteString(fieldNumber, fieldName, value); }
-    public void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list) { foreach (ByteString value in list) WriteBytes(fieldNumber, fieldName, value); }
     public void WriteUInt32Array(int fieldNumber, string fieldName, IEnumerable<uint> list) { foreach (uint value in list) WriteUInt32(fieldNumber, fieldName, value); }
-    public void WriteSInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list) { foreach (long value in list) WriteSInt64(fieldNumber, fieldName, value); }
     public void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage { foreach (T value in list) WriteMessage(fieldNumber, fieldName, value); }
 
     /// <summary>A packed field is one length-delimited record holding the values without tags.</summary>
@@ -90,45 +68,32 @@ namespace Google.ProtocolBuffers {
       output.WriteLength(calculatedSize);
     }
 
-    public void WritePackedDoubleArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<double> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (double value in list) output.WriteDouble(value); }
     public void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (float value in list) output.WriteFloat(value); }
-    public void WritePackedInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (long value in list) output.WriteInt64(value); }
-    public void WritePackedUInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (ulong value in list) output.WriteUInt64(value); }
     public void WritePackedInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (int value in list) output.WriteInt32(value); }
-    public void WritePackedFixed64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (ulong value in list) output.WriteFixed64(value); }
-    public void WritePackedBoolArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<bool> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (bool value in list) output.WriteBool(value); }
     public void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (uint value in list) output.WriteUInt32(value); }
-    public void WritePackedSInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list) { WritePackedHeader(fieldNumber, calculatedSize); foreach (long value in list) output.WriteSInt64(value); }
 
     private static int ComputeTagSize(int fieldNumber) {
       return G.CodedOutputStream.ComputeTagSize(fieldNumber);
     }
 
-    public static int ComputeDoubleSize(int fieldNumber, double value) { return ComputeTagSize(fieldNumber) + ComputeDoubleSizeNoTag(value); }
-    public static int ComputeDoubleSizeNoTag(double value) { return 8; }
-    public static int ComputeFloatSize(int fieldNumber, float value) { return ComputeTagSize(fieldNumber) + ComputeFloatSizeNoTag(value); }
-    public static int ComputeFloatSizeNoTag(float value) { return 4; }
-    public static int ComputeInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + ComputeInt64SizeNoTag(value); }
-    public static int ComputeInt64SizeNoTag(long value) { return G.CodedOutputStream.ComputeInt64Size(value); }
-    public static int ComputeUInt64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + ComputeUInt64SizeNoTag(value); }
-    public static int ComputeUInt64SizeNoTag(ulong value) { return G.CodedOutputStream.ComputeUInt64Size(value); }
+    public static int ComputeDoubleSize(int fieldNumber, double value) { return ComputeTagSize(fieldNumber) + 8; }
+    public static int ComputeFloatSize(int fieldNumber, float value) { return ComputeTagSize(fieldNumber) + 4; }
+    public static int ComputeInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeInt64Size(value); }
+    public static int ComputeUInt64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeInt32Size(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + ComputeInt32SizeNoTag(value); }
     public static int ComputeInt32SizeNoTag(int value) { return G.CodedOutputStream.ComputeInt32Size(value); }
-    public static int ComputeFixed64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + ComputeFixed64SizeNoTag(value); }
-    public static int ComputeFixed64SizeNoTag(ulong value) { return 8; }
-    public static int ComputeBoolSize(int fieldNumber, bool value) { return ComputeTagSize(fieldNumber) + ComputeBoolSizeNoTag(value); }
-    public static int ComputeBoolSizeNoTag(bool value) { return G.CodedOutputStream.ComputeBoolSize(value); }
+    public static int ComputeFixed64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + 8; }
+    public static int ComputeBoolSize(int fieldNumber, bool value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeBoolSize(value); }
     public static int ComputeStringSize(int fieldNumber, string value) { return ComputeTagSize(fieldNumber) + ComputeStringSizeNoTag(value); }
     public static int ComputeStringSizeNoTag(string value) { return G.CodedOutputStream.ComputeStringSize(value); }
-    public static int ComputeBytesSize(int fieldNumber, ByteString value) { return ComputeTagSize(fieldNumber) + ComputeBytesSizeNoTag(value); }
-    public static int ComputeBytesSizeNoTag(ByteString value) { return G.CodedOutputStream.ComputeBytesSize(value.bytes); }
+    public static int ComputeBytesSize(int fieldNumber, ByteString value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeBytesSize(value.bytes); }
     public static int ComputeUInt32Size(int fieldNumber, uint value) { return ComputeTagSize(fieldNumber) + ComputeUInt32SizeNoTag(value); }
     public static int ComputeUInt32SizeNoTag(uint value) { return G.CodedOutputStream.ComputeUInt32Size(value); }
-    public static int ComputeSInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + ComputeSInt64SizeNoTag(value); }
-    public static int ComputeSInt64SizeNoTag(long value) { return G.CodedOutputStream.ComputeSInt64Size(value); }
-    public static int ComputeEnumSize(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + ComputeEnumSizeNoTag(value); }
-    public static int ComputeEnumSizeNoTag(int value) { return G.CodedOutputStream.ComputeEnumSize(value); }
-    public static int ComputeMessageSize(int fieldNumber, IMessage value) { return ComputeTagSize(fieldNumber) + ComputeMessageSizeNoTag(value); }
-    public static int ComputeMessageSizeNoTag(IMessage value) { return G.CodedOutputStream.ComputeLengthSize(value.SerializedSize) + value.SerializedSize; }
+    public static int ComputeSInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeSInt64Size(value); }
+    public static int ComputeEnumSize(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeEnumSize(value); }
+    public static int ComputeMessageSize(int fieldNumber, IMessage value) {
+      int size = value.SerializedSize;
+      return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeLengthSize(size) + size;
+    }
   }
 }
