@@ -9,7 +9,6 @@ using G = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
   public interface IMessage {
-    bool IsInitialized { get; }
     int SerializedSize { get; }
     void WriteTo(ICodedOutputStream output);
     IBuilder WeakCreateBuilderForType();
