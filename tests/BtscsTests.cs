@@ -17,6 +17,7 @@ public class BtscsTests {
     Assert.Equal(-1, response.Result);
     Assert.Equal("offline: 温度", response.Remark);
     Assert.False(response.HasUnitID);
+    Assert.Equal("\uFFFDA", ProtocGetDevInfoResp.ParseFrom(new byte[] { 8, 3, 16, 17, 32, 0, 42, 2, 0xFF, 0x41 }).Remark);
     Assert.Equal(225, (int) ProtocGetDevInfo.Types.ClsCmd.CLS_CMD);
   }
 

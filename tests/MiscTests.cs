@@ -30,5 +30,6 @@ public class MiscTests {
         .AddFileNames("a.sim").AddFileNames("b.sim").Build().ToByteArray());
     Assert.Equal(new[] { "a.sim", "b.sim" }, response.FileNamesList);
     Assert.Equal(1, response.PacketIndex);
+    Assert.Equal(new[] { "\uFFFD" }, ProtocGetSvrInfoResp.ParseFrom(new byte[] { 32, 0, 40, 1, 48, 1, 56, 0, 66, 1, 0xFF }).FileNamesList);
   }
 }

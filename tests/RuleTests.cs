@@ -59,6 +59,7 @@ public class RuleTests {
     Assert.Throws<InvalidProtocolBufferException>(() => BTSCS.ProtocGetDevInfoResp.ParseFrom(data.Take(data.Length - 1).ToArray()));
     Assert.Throws<InvalidProtocolBufferException>(() => SELNEVEX.TRespRtc.ParseFrom(new byte[] { 8, 0x80 }));
     Assert.Throws<InvalidProtocolBufferException>(() => SELNEVEX.TRespRtc.ParseFrom(new byte[] { 0, 1 }));
+    Assert.Throws<InvalidProtocolBufferException>(() => SELNEVEX.TRespRtc.ParseFrom(new byte[] { 8, 1, 0x0C, 16, 5 }));
   }
 
   [Fact]
@@ -78,6 +79,8 @@ public class RuleTests {
     Assert.Equal(17, asRequest.DevID);
     Assert.Equal(data, asRequest.ToByteArray());
     Assert.Equal(data, asRequest.ToBuilder().Build().ToByteArray());
+    asRequest.ToBuilder().MergeFrom(data).MergeFrom(asRequest);
+    Assert.Equal(data, asRequest.ToByteArray());
   }
 
   [Fact]
@@ -105,6 +108,7 @@ public class RuleTests {
     SELNEVEX.TThermostatMap merged = edit.MergeFrom(map).Build();
     Assert.Equal(1U, merged.FloorID);
     Assert.Equal(new uint[] { 1, 3, 1 }, merged.ChsList);
+    Assert.Equal(new uint[] { 1, 3, 1, 1, 3, 1 }, edit.AddRangeChs(edit.ChsList).ChsList);
   }
 
   [Fact]

@@ -49,6 +49,10 @@ namespace Google.ProtocolBuffers {
     public bool ReadTag(out uint fieldTag, out string fieldName) {
       fieldName = null;
       fieldTag = Read(input, s => s.ReadTag());
+      // No message here is read as a group, so an end-group tag never closes one.
+      if ((fieldTag & 7) == 4) {
+        throw new InvalidProtocolBufferException("End-group tag with no group open.");
+      }
       return fieldTag != 0;
     }
 
@@ -59,7 +63,7 @@ namespace Google.ProtocolBuffers {
     public bool ReadInt32(ref int value) { value = Read(input, s => s.ReadInt32()); return true; }
     public bool ReadFixed64(ref ulong value) { value = Read(input, s => s.ReadFixed64()); return true; }
     public bool ReadBool(ref bool value) { value = Read(input, s => s.ReadBool()); return true; }
-    public bool ReadString(ref string value) { value = Read(input, s => s.ReadString()); return true; }
+    public bool ReadString(ref string value) { value = Read(input, s => s.ReadBytes()).ToStringUtf8(); return true; }
     public bool ReadBytes(ref ByteString value) { value = new ByteString(Read(input, s => s.ReadBytes())); return true; }
     public bool ReadUInt32(ref uint value) { value = Read(input, s => s.ReadUInt32()); return true; }
     public bool ReadSInt64(ref long value) { value = Read(input, s => s.ReadSInt64()); return true; }
@@ -93,7 +97,7 @@ namespace Google.ProtocolBuffers {
 
     public void ReadFloatArray(uint fieldTag, string fieldName, ICollection<float> list) { ReadPackable(fieldTag, list, s => s.ReadFloat()); }
     public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadPackable(fieldTag, list, s => s.ReadInt32()); }
-    public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { list.Add(Read(input, s => s.ReadString())); }
+    public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { list.Add(Read(input, s => s.ReadBytes()).ToStringUtf8()); }
     public void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list) { ReadPackable(fieldTag, list, s => s.ReadUInt32()); }
 
     /// <summary>Keeps the field whose tag was read last in the builder's unknown fields.</summary>

@@ -18,7 +18,7 @@ namespace Google.ProtocolBuffers.Collections {
     }
 
     public void Add(IEnumerable<T> collection) {
-      foreach (T item in collection) {
+      foreach (T item in new List<T>(collection)) {
         Add(item);
       }
     }

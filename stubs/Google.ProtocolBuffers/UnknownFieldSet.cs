@@ -28,7 +28,25 @@ namespace Google.ProtocolBuffers {
     }
 
     public static Builder CreateBuilder(UnknownFieldSet original) {
-      return new Builder(G.UnknownFieldSet.Clone(original.fields));
+      return new Builder(Copy(original.fields));
+    }
+
+    /// <summary>
+    /// A copy that shares nothing: Google.Protobuf's Clone and MergeFrom share each field's
+    /// values, which a later parse or merge then adds to in place.
+    /// </summary>
+    private static G.UnknownFieldSet Copy(G.UnknownFieldSet fields) {
+      if (fields == null) {
+        return null;
+      }
+      byte[] data = new byte[fields.CalculateSize()];
+      fields.WriteTo(new G.CodedOutputStream(data));
+      G.CodedInputStream input = new G.CodedInputStream(data);
+      G.UnknownFieldSet copy = null;
+      while (input.ReadTag() != 0) {
+        copy = G.UnknownFieldSet.MergeFieldFrom(copy, input);
+      }
+      return copy;
     }
 
     public sealed class Builder {
@@ -39,7 +57,7 @@ namespace Google.ProtocolBuffers {
       }
 
       public Builder MergeFrom(UnknownFieldSet other) {
-        fields = G.UnknownFieldSet.MergeFrom(fields, other.fields);
+        fields = G.UnknownFieldSet.MergeFrom(fields, Copy(other.fields));
         return this;
       }
 
