@@ -328,9 +328,10 @@ sealed class Emitter {
     string tags = string.Join(", ", byName.Select(f => f.NameTag));
     var s = new StringBuilder(Header);
     if (ns.Length > 0) s.AppendLine($"namespace {ns} {{");
+    // SELNEVEX messages implement ProtoInterface, as the hand-written ones there do.
     s.AppendLine($$"""
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-      public sealed partial class {{X}} : pb::GeneratedMessage<{{X}}, {{X}}.Builder> {
+      public sealed partial class {{X}} : pb::GeneratedMessage<{{X}}, {{X}}.Builder>{{(ns == "SELNEVEX" ? ", ProtoInterface" : "")}} {
         private {{X}}() { }
         private static readonly {{X}} defaultInstance = new {{X}}().MakeReadOnly();
         private static readonly string[] {{arr}}FieldNames = new string[] { {{names}} };

@@ -81,6 +81,7 @@ public class SelnevexTests {
     TPacketStepData packet = TPacketStepData.ParseFrom(TPacketStepData.CreateBuilder()
         .SetGuid(ByteString.CopyFrom(new byte[] { 9 })).AddStepInfo(step)
         .SetMultCap(FloatValue.CreateBuilder().SetValue(1.5f)).Build().ToByteArray());
+    Assert.IsAssignableFrom<ProtoInterface>(packet);
     TStepInfo read = packet.GetStepInfo(0);
     Assert.Equal(step.ToString(), read.ToString());
     Assert.True(read.StepSet.Current.HasValue);
