@@ -14,7 +14,7 @@ namespace SELNEVEX {
   public sealed class TProtoFollowParam : pb::GeneratedMessage<TProtoFollowParam, TProtoFollowParam.Builder>, ProtoInterface {
     private static readonly TProtoFollowParam defaultInstance = new TProtoFollowParam().MakeReadOnly();
     /// <summary>
-    /// Kept in ordinal sort order because line 350 binary-searches it. The tag at the same index in
+    /// Kept in ordinal sort order because MergeFrom binary-searches it. The tag at the same index in
     /// the next array belongs to each name, so both arrays must be reordered together.
     /// </summary>
     private static readonly string[] _tProtoFollowParamFieldNames = new string[] { "CutoffValue", "DBCGlobalID", "DiffValue", "FollowType", "MaxValue", "MinValue", "MsgUnit" };
@@ -623,7 +623,7 @@ namespace SELNEVEX {
     }
     /// <summary>
     /// Touching StepInfo.Descriptor forces its static initialisation, so the descriptor and
-    /// accessor table read at lines 65 and 69 exist before first use.
+    /// accessor table read by Descriptor and InternalFieldAccessors exist before first use.
     /// </summary>
     static TProtoFollowParam() {
       object.ReferenceEquals(global::SELNEVEX.StepInfo.Descriptor, null);

@@ -521,7 +521,7 @@ namespace SELNEVEX {
             }
             case 74: {
               // A second occurrence of field 9 is merged into the one already read rather than
-              // replacing it. This matches how a repeated sub-message field combines on the wire.
+              // replacing it. This matches how a singular sub-message field combines on the wire.
               global::SELNEVEX.TProtoXwjUpgradeInfo.Builder subBuilder = global::SELNEVEX.TProtoXwjUpgradeInfo.CreateBuilder();
               if (result.hasXwjUpgrade) {
                 subBuilder.MergeFrom(XwjUpgrade);

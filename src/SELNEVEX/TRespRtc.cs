@@ -376,8 +376,8 @@ namespace SELNEVEX {
               break;
             }
             case 8: {
-              // The has-flag takes the read result, so a failed read leaves the field marked
-              // unset.
+              // The has-flag takes the read result; a failed read throws before either is
+              // assigned.
               result.hasProcessType = input.ReadUInt32(ref result.processType_);
               break;
             }

@@ -7,8 +7,8 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace SELNEVEX {
   /// <summary>
-  /// Holds the descriptor and accessor table for the thermostat map. The schema is proto2, so the
-  /// channel list is written unpacked.
+  /// Holds the descriptor and accessor table for the thermostat map. The schema is proto2, as
+  /// TThermostatMap writes the channel list unpacked.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static class ThermostatMap {

@@ -45,7 +45,7 @@ namespace BTSCS.Proto {
             "AigFEhEKBlVuaXRJRBgDIAEoBToBMBIOCgZSZXN1bHQYBCACKAUSDgoGUmVt",
             "YXJrGAUgASgJIhcKBkNsc0NtZBINCgdDTFNfQ01EEOGBAg=="));
       // The library calls this delegate while building the file descriptor. Descriptor is read
-      // inside it only after line 40 has set the field.
+      // inside it only after its first line has set the field.
       pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
         descriptor = root;
         // MessageTypes follows the order in which messages are declared in the embedded data, so
