@@ -50,7 +50,7 @@ namespace Google.ProtocolBuffers {
       fieldName = null;
       fieldTag = Read(input, s => s.ReadTag());
       // No message here is read as a group, so an end-group tag never closes one.
-      if ((fieldTag & 7) == 4) {
+      if (WireFormat.IsEndGroupTag(fieldTag)) {
         throw new InvalidProtocolBufferException("End-group tag with no group open.");
       }
       return fieldTag != 0;
