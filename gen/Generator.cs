@@ -33,7 +33,7 @@ public sealed class MessageGenerator : IIncrementalGenerator {
 /// <summary>One `internal__static_X__Descriptor = Descriptor.MessageTypes[i]` plus its accessor table.</summary>
 sealed class Binding {
   public int Index;
-  public string Cls = "", DescField = "", TableField = "";
+  public string Class = "", DescField = "", TableField = "";
   public string[] Props = Array.Empty<string>();
 }
 
@@ -77,7 +77,7 @@ sealed class Holder {
           && oc.ArgumentList is { Arguments.Count: 2 } args) {
         tables.Add(new Binding {
           TableField = left,
-          Cls = StripGlobal(g.TypeArgumentList.Arguments[0]),
+          Class = StripGlobal(g.TypeArgumentList.Arguments[0]),
           DescField = LastName(args.Arguments[0].Expression),
           Props = Literals(args.Arguments[1]).ToArray(),
         });
@@ -123,18 +123,18 @@ static class Names {
 
 /// <summary>One schema field as it appears in the generated class.</summary>
 sealed class Field {
-  public FieldDesc D = null!;
-  public string Prop = "", Type = "", K = "", Zero = "", Default = "", Init = "";
+  public FieldDesc Desc = null!;
+  public string Prop = "", Type = "", Kind = "", Zero = "", Default = "", Init = "";
   public int Wire, Fixed, NameIndex;
   public bool Repeated, Required, Message, Enum, Packable, Packed, Unsigned;
-  public string F => Names.Lower(Prop) + "_";
+  public string Backing => Names.Lower(Prop) + "_";
   public string Memo => Names.Lower(Prop) + "MemoizedSerializedSize";
-  public uint Tag => (uint)(D.Number << 3 | Wire);
-  public uint PackedTag => (uint)(D.Number << 3 | 2);
+  public uint Tag => (uint)(Desc.Number << 3 | Wire);
+  public uint PackedTag => (uint)(Desc.Number << 3 | 2);
   public uint NameTag => Packed ? PackedTag : Tag;
-  public int TagSize => Names.VarintSize((uint)(D.Number << 3));
-  public bool NullChecked => Message || K == "String" || K == "Bytes";
-  public string Cls(int indent) => Unsigned ? new string(' ', indent) + "[global::System.CLSCompliant(false)]\n" : "";
+  public int TagSize => Names.VarintSize((uint)(Desc.Number << 3));
+  public bool NullChecked => Message || Kind == "String" || Kind == "Bytes";
+  public string ClsCompliant(int indent) => Unsigned ? new string(' ', indent) + "[global::System.CLSCompliant(false)]\n" : "";
 }
 
 sealed class Emitter {
@@ -154,7 +154,7 @@ sealed class Emitter {
       """;
 
   // proto type number -> C# type (null: resolved), method suffix, wire type, zero value, fixed size
-  static readonly Dictionary<int, (string? Cs, string K, int Wire, string Zero, int Fixed)> Kinds = new() {
+  static readonly Dictionary<int, (string? Cs, string Kind, int Wire, string Zero, int Fixed)> Kinds = new() {
     [1] = ("double", "Double", 1, "0D", 8),
     [2] = ("float", "Float", 5, "0F", 4),
     [3] = ("long", "Int64", 0, "0L", 0),
@@ -204,10 +204,10 @@ sealed class Emitter {
           continue;
         }
         var m = f.Messages[b.Index];
-        types[prefix + m.Name] = (b.Cls, false);
-        foreach (var e in m.Enums) types[prefix + m.Name + "." + e.Name] = (b.Cls + ".Types." + e.Name, true);
+        types[prefix + m.Name] = (b.Class, false);
+        foreach (var e in m.Enums) types[prefix + m.Name + "." + e.Name] = (b.Class + ".Types." + e.Name, true);
       }
-      string fileNs = h.Bindings.Count > 0 ? Names.Namespace(h.Bindings[0].Cls) : h.Namespace;
+      string fileNs = h.Bindings.Count > 0 ? Names.Namespace(h.Bindings[0].Class) : h.Namespace;
       foreach (var e in f.Enums) types[prefix + e.Name] = (Names.Join(fileNs, e.Name), true);
     }
 
@@ -218,10 +218,10 @@ sealed class Emitter {
           Report(h, $"{h.FullName}: message {f.Messages[i].Name} has no FieldAccessorTable, so it has no C# class");
       }
       foreach (var b in h.Bindings) {
-        if (!written.Add(b.Cls) || compilation.GetTypeByMetadataName(b.Cls) != null) continue;
+        if (!written.Add(b.Class) || compilation.GetTypeByMetadataName(b.Class) != null) continue;
         var m = f.Messages[b.Index];
         var fields = Fields(h, f, b, m);
-        if (fields != null) spc.AddSource(b.Cls + ".g.cs", MessageText(h, b, m, fields));
+        if (fields != null) spc.AddSource(b.Class + ".g.cs", MessageText(h, b, m, fields));
       }
       string prefix = f.Package.Length > 0 ? "." + f.Package + "." : ".";
       foreach (var e in f.Enums) {
@@ -248,14 +248,14 @@ sealed class Emitter {
 
   List<Field>? Fields(Holder h, FileDesc file, Binding b, MessageDesc m) {
     if (b.Props.Length != m.Fields.Count) {
-      Report(h, $"{b.Cls}: the FieldAccessorTable names {b.Props.Length} properties but schema message {m.Name} has {m.Fields.Count} fields");
+      Report(h, $"{b.Class}: the FieldAccessorTable names {b.Props.Length} properties but schema message {m.Name} has {m.Fields.Count} fields");
       return null;
     }
     var list = new List<Field>();
     for (int i = 0; i < m.Fields.Count; i++) {
       var d = m.Fields[i];
-      var f = new Field { D = d, Prop = b.Props[i], Repeated = d.Label == 3, Required = d.Label == 2 };
-      string where = $"{b.Cls}.{f.Prop} (schema field {m.Name}.{d.Name})";
+      var f = new Field { Desc = d, Prop = b.Props[i], Repeated = d.Label == 3, Required = d.Label == 2 };
+      string where = $"{b.Class}.{f.Prop} (schema field {m.Name}.{d.Name})";
       int type = d.Type;
       (string Cs, bool IsEnum)? target = null;
       if (d.TypeName.Length > 0) {
@@ -269,7 +269,7 @@ sealed class Emitter {
         return null;
       }
       if (f.Repeated && type == 14) { Report(h, $"{where}: repeated enum fields are not supported"); return null; }
-      f.K = k.K;
+      f.Kind = k.Kind;
       f.Wire = k.Wire;
       f.Fixed = k.Fixed;
       f.Type = k.Cs ?? "global::" + target!.Value.Cs;
@@ -289,7 +289,7 @@ sealed class Emitter {
       list.Add(f);
     }
     var sorted = list.Select(f => f.Prop).OrderBy(p => p, StringComparer.Ordinal).ToList();
-    if (sorted.Distinct().Count() != sorted.Count) { Report(h, $"{b.Cls}: duplicate property names"); return null; }
+    if (sorted.Distinct().Count() != sorted.Count) { Report(h, $"{b.Class}: duplicate property names"); return null; }
     foreach (var f in list) f.NameIndex = sorted.IndexOf(f.Prop);
     return list;
   }
@@ -320,10 +320,10 @@ sealed class Emitter {
   }
 
   static string MessageText(Holder h, Binding b, MessageDesc m, List<Field> fields) {
-    string ns = Names.Namespace(b.Cls), X = Names.Simple(b.Cls), G = "global::" + b.Cls;
+    string ns = Names.Namespace(b.Class), X = Names.Simple(b.Class), G = "global::" + b.Class;
     string H = "global::" + h.FullName, arr = "_" + Names.Lower(X);
     var byName = fields.OrderBy(f => f.NameIndex).ToList();
-    var byNumber = fields.OrderBy(f => f.D.Number).ToList();
+    var byNumber = fields.OrderBy(f => f.Desc.Number).ToList();
     string names = string.Join(", ", byName.Select(f => "\"" + f.Prop + "\""));
     string tags = string.Join(", ", byName.Select(f => f.NameTag));
     var s = new StringBuilder(Header);
@@ -359,31 +359,31 @@ sealed class Emitter {
     """);
 
     foreach (var f in fields) {
-      s.AppendLine($"    public const int {f.Prop}FieldNumber = {f.D.Number};");
+      s.AppendLine($"    public const int {f.Prop}FieldNumber = {f.Desc.Number};");
       if (f.Repeated) {
         if (f.Packed) s.AppendLine($"    private int {f.Memo};");
         s.AppendLine($$"""
-            private pbc::PopsicleList<{{f.Type}}> {{f.F}} = new pbc::PopsicleList<{{f.Type}}>();
-        {{f.Cls(4)}}    public scg::IList<{{f.Type}}> {{f.Prop}}List {
-              get { return {{(f.Message ? f.F : "pbc::Lists.AsReadOnly(" + f.F + ")")}}; }
+            private pbc::PopsicleList<{{f.Type}}> {{f.Backing}} = new pbc::PopsicleList<{{f.Type}}>();
+        {{f.ClsCompliant(4)}}    public scg::IList<{{f.Type}}> {{f.Prop}}List {
+              get { return {{(f.Message ? f.Backing : "pbc::Lists.AsReadOnly(" + f.Backing + ")")}}; }
             }
             public int {{f.Prop}}Count {
-              get { return {{f.F}}.Count; }
+              get { return {{f.Backing}}.Count; }
             }
-        {{f.Cls(4)}}    public {{f.Type}} Get{{f.Prop}}(int index) {
-              return {{f.F}}[index];
+        {{f.ClsCompliant(4)}}    public {{f.Type}} Get{{f.Prop}}(int index) {
+              return {{f.Backing}}[index];
             }
 
         """);
       } else {
         s.AppendLine($$"""
             private bool has{{f.Prop}};
-            private {{f.Type}} {{f.F}}{{f.Init}};
+            private {{f.Type}} {{f.Backing}}{{f.Init}};
             public bool Has{{f.Prop}} {
               get { return has{{f.Prop}}; }
             }
-        {{f.Cls(4)}}    public {{f.Type}} {{f.Prop}} {
-              get { return {{f.F}}{{(f.Message ? " ?? " + f.Type + ".DefaultInstance" : "")}}; }
+        {{f.ClsCompliant(4)}}    public {{f.Type}} {{f.Prop}} {
+              get { return {{f.Backing}}{{(f.Message ? " ?? " + f.Type + ".DefaultInstance" : "")}}; }
             }
 
         """);
@@ -412,12 +412,12 @@ sealed class Emitter {
     """);
     foreach (var f in byNumber) {
       string call = f.Repeated
-          ? f.Message ? $"WriteMessageArray({f.D.Number}, field_names[{f.NameIndex}], {f.F})"
-          : f.Packed ? $"WritePacked{f.K}Array({f.D.Number}, field_names[{f.NameIndex}], {f.Memo}, {f.F})"
-          : $"Write{f.K}Array({f.D.Number}, field_names[{f.NameIndex}], {f.F})"
-          : f.Enum ? $"WriteEnum({f.D.Number}, field_names[{f.NameIndex}], (int) {f.Prop})"
-          : $"Write{f.K}({f.D.Number}, field_names[{f.NameIndex}], {f.Prop})";
-      s.AppendLine($"      if ({(f.Repeated ? f.F + ".Count > 0" : "has" + f.Prop)}) {{\n        output.{call};\n      }}");
+          ? f.Message ? $"WriteMessageArray({f.Desc.Number}, field_names[{f.NameIndex}], {f.Backing})"
+          : f.Packed ? $"WritePacked{f.Kind}Array({f.Desc.Number}, field_names[{f.NameIndex}], {f.Memo}, {f.Backing})"
+          : $"Write{f.Kind}Array({f.Desc.Number}, field_names[{f.NameIndex}], {f.Backing})"
+          : f.Enum ? $"WriteEnum({f.Desc.Number}, field_names[{f.NameIndex}], (int) {f.Prop})"
+          : $"Write{f.Kind}({f.Desc.Number}, field_names[{f.NameIndex}], {f.Prop})";
+      s.AppendLine($"      if ({(f.Repeated ? f.Backing + ".Count > 0" : "has" + f.Prop)}) {{\n        output.{call};\n      }}");
     }
     s.AppendLine("""
           UnknownFields.WriteTo(output);
@@ -441,19 +441,19 @@ sealed class Emitter {
     """);
     foreach (var f in byNumber) {
       if (!f.Repeated) {
-        s.AppendLine($"      if (has{f.Prop}) {{\n        size += pb::CodedOutputStream.Compute{f.K}Size({f.D.Number}, {(f.Enum ? "(int) " : "")}{f.Prop});\n      }}");
+        s.AppendLine($"      if (has{f.Prop}) {{\n        size += pb::CodedOutputStream.Compute{f.Kind}Size({f.Desc.Number}, {(f.Enum ? "(int) " : "")}{f.Prop});\n      }}");
       } else if (f.Message) {
-        s.AppendLine($"      foreach ({f.Type} element in {f.Prop}List) {{\n        size += pb::CodedOutputStream.ComputeMessageSize({f.D.Number}, element);\n      }}");
+        s.AppendLine($"      foreach ({f.Type} element in {f.Prop}List) {{\n        size += pb::CodedOutputStream.ComputeMessageSize({f.Desc.Number}, element);\n      }}");
       } else {
         s.AppendLine("      {\n        int dataSize = 0;");
-        if (f.Fixed > 0) s.AppendLine($"        dataSize = {f.Fixed} * {f.F}.Count;");
-        else s.AppendLine($"        foreach ({f.Type} element in {f.Prop}List) {{\n          dataSize += pb::CodedOutputStream.Compute{f.K}SizeNoTag(element);\n        }}");
+        if (f.Fixed > 0) s.AppendLine($"        dataSize = {f.Fixed} * {f.Backing}.Count;");
+        else s.AppendLine($"        foreach ({f.Type} element in {f.Prop}List) {{\n          dataSize += pb::CodedOutputStream.Compute{f.Kind}SizeNoTag(element);\n        }}");
         s.AppendLine("        size += dataSize;");
         if (f.Packed) {
-          s.AppendLine($"        if ({f.F}.Count != 0) {{\n          size += {f.TagSize} + pb::CodedOutputStream.ComputeInt32SizeNoTag(dataSize);\n        }}");
+          s.AppendLine($"        if ({f.Backing}.Count != 0) {{\n          size += {f.TagSize} + pb::CodedOutputStream.ComputeInt32SizeNoTag(dataSize);\n        }}");
           s.AppendLine($"        {f.Memo} = dataSize;");
         } else {
-          s.AppendLine($"        size += {f.TagSize} * {f.F}.Count;");
+          s.AppendLine($"        size += {f.TagSize} * {f.Backing}.Count;");
         }
         s.AppendLine("      }");
       }
@@ -469,7 +469,7 @@ sealed class Emitter {
       s.AppendLine($"    public static {X} {method}({args}) {{\n      return ((Builder) CreateBuilder().{call}).BuildParsed();\n    }}");
     }
     s.AppendLine($"    private {X} MakeReadOnly() {{");
-    foreach (var f in fields.Where(f => f.Repeated)) s.AppendLine($"      {f.F}.MakeReadOnly();");
+    foreach (var f in fields.Where(f => f.Repeated)) s.AppendLine($"      {f.Backing}.MakeReadOnly();");
     s.AppendLine($$"""
           return this;
         }
@@ -562,7 +562,7 @@ sealed class Emitter {
             PrepareBuilder();
     """);
     foreach (var f in fields) {
-      if (f.Repeated) s.AppendLine($"        if (other.{f.F}.Count != 0) {{\n          result.{f.F}.Add(other.{f.F});\n        }}");
+      if (f.Repeated) s.AppendLine($"        if (other.{f.Backing}.Count != 0) {{\n          result.{f.Backing}.Add(other.{f.Backing});\n        }}");
       else if (f.Message) s.AppendLine($"        if (other.Has{f.Prop}) {{\n          Merge{f.Prop}(other.{f.Prop});\n        }}");
       else s.AppendLine($"        if (other.Has{f.Prop}) {{\n          {f.Prop} = other.{f.Prop};\n        }}");
     }
@@ -615,9 +615,9 @@ sealed class Emitter {
       if (f.Packable) s.AppendLine($"            case {f.PackedTag}:");
       s.AppendLine($"            case {f.Tag}: {{");
       if (f.Repeated && f.Message) {
-        s.AppendLine($"              input.ReadMessageArray(tag, field_name, result.{f.F}, {f.Type}.DefaultInstance, extensionRegistry);");
+        s.AppendLine($"              input.ReadMessageArray(tag, field_name, result.{f.Backing}, {f.Type}.DefaultInstance, extensionRegistry);");
       } else if (f.Repeated) {
-        s.AppendLine($"              input.Read{f.K}Array(tag, field_name, result.{f.F});");
+        s.AppendLine($"              input.Read{f.Kind}Array(tag, field_name, result.{f.Backing});");
       } else if (f.Message) {
         s.AppendLine($$"""
                       {{f.Type}}.Builder subBuilder = {{f.Type}}.CreateBuilder();
@@ -631,12 +631,12 @@ sealed class Emitter {
         s.AppendLine($$"""
                       int rawValue = 0;
                       if (input.ReadEnum(ref rawValue)) {
-                        result.{{f.F}} = ({{f.Type}}) rawValue;
+                        result.{{f.Backing}} = ({{f.Type}}) rawValue;
                         result.has{{f.Prop}} = true;
                       }
         """);
       } else {
-        s.AppendLine($"              result.has{f.Prop} = input.Read{f.K}(ref result.{f.F});");
+        s.AppendLine($"              result.has{f.Prop} = input.Read{f.Kind}(ref result.{f.Backing});");
       }
       s.AppendLine("              break;\n            }");
     }
@@ -668,21 +668,21 @@ sealed class Emitter {
   }
 
   static void BuilderMembers(StringBuilder s, Field f) {
-    string P = f.Prop, T = f.Type, F = f.F;
+    string P = f.Prop, T = f.Type, F = f.Backing;
     string check = f.NullChecked ? "        pb::ThrowHelper.ThrowIfNull(value, \"value\");\n" : "";
     s.AppendLine();
     if (f.Repeated) {
       s.AppendLine($$"""
-    {{f.Cls(6)}}      public pbc::IPopsicleList<{{T}}> {{P}}List {
+    {{f.ClsCompliant(6)}}      public pbc::IPopsicleList<{{T}}> {{P}}List {
             get { return PrepareBuilder().{{F}}; }
           }
           public int {{P}}Count {
             get { return result.{{P}}Count; }
           }
-    {{f.Cls(6)}}      public {{T}} Get{{P}}(int index) {
+    {{f.ClsCompliant(6)}}      public {{T}} Get{{P}}(int index) {
             return result.Get{{P}}(index);
           }
-    {{f.Cls(6)}}      public Builder Set{{P}}(int index, {{T}} value) {
+    {{f.ClsCompliant(6)}}      public Builder Set{{P}}(int index, {{T}} value) {
     {{check}}        PrepareBuilder();
             result.{{F}}[index] = value;
             return this;
@@ -697,7 +697,7 @@ sealed class Emitter {
           }
     """);
       s.AppendLine($$"""
-    {{f.Cls(6)}}      public Builder Add{{P}}({{T}} value) {
+    {{f.ClsCompliant(6)}}      public Builder Add{{P}}({{T}} value) {
     {{check}}        PrepareBuilder();
             result.{{F}}.Add(value);
             return this;
@@ -712,7 +712,7 @@ sealed class Emitter {
           }
     """);
       s.AppendLine($$"""
-    {{f.Cls(6)}}      public Builder AddRange{{P}}(scg::IEnumerable<{{T}}> values) {
+    {{f.ClsCompliant(6)}}      public Builder AddRange{{P}}(scg::IEnumerable<{{T}}> values) {
             PrepareBuilder();
             result.{{F}}.Add(values);
             return this;
@@ -729,11 +729,11 @@ sealed class Emitter {
           public bool Has{{P}} {
             get { return result.has{{P}}; }
           }
-    {{f.Cls(6)}}      public {{T}} {{P}} {
+    {{f.ClsCompliant(6)}}      public {{T}} {{P}} {
             get { return result.{{P}}; }
             set { Set{{P}}(value); }
           }
-    {{f.Cls(6)}}      public Builder Set{{P}}({{T}} value) {
+    {{f.ClsCompliant(6)}}      public Builder Set{{P}}({{T}} value) {
     {{check}}        PrepareBuilder();
             result.has{{P}} = true;
             result.{{F}} = value;
