@@ -466,7 +466,7 @@ sealed class Emitter {
         ("global::System.IO.Stream input", "MergeDelimitedFrom(input)"), ("global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry", "MergeDelimitedFrom(input, extensionRegistry)"),
         ("pb::ICodedInputStream input", "MergeFrom(input)"), ("pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry", "MergeFrom(input, extensionRegistry)") }) {
       string method = call.StartsWith("MergeDelimited", StringComparison.Ordinal) ? "ParseDelimitedFrom" : "ParseFrom";
-      s.AppendLine($"    public static {X} {method}({args}) {{\n      return ((Builder) CreateBuilder().{call}).BuildParsed();\n    }}");
+      s.AppendLine($"    public static {X} {method}({args}) {{\n      return CreateBuilder().{call}.BuildParsed();\n    }}");
     }
     s.AppendLine($"    private {X} MakeReadOnly() {{");
     foreach (var f in fields.Where(f => f.Repeated)) s.AppendLine($"      {f.Backing}.MakeReadOnly();");

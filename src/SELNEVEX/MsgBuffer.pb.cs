@@ -217,22 +217,22 @@ namespace SELNEVEX {
     /// keep their defaults and report Has* as false.
     /// </summary>
     public static TProtoFollowParam ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Reads a varint length prefix first, then exactly that many bytes. This allows several
@@ -245,10 +245,10 @@ namespace SELNEVEX {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(pb::ICodedInputStream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TProtoFollowParam ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Returns the same instance without copying. Read-only state is tracked by the builder's

@@ -356,22 +356,22 @@ namespace SELNEVEX {
     /// with nothing set. Malformed input raises an exception from the reading stream.
     /// </summary>
     public static TProtoCtrlStepPara ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Expects a varint length prefix before the message bytes, so several messages can be read one
@@ -384,10 +384,10 @@ namespace SELNEVEX {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(pb::ICodedInputStream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TProtoCtrlStepPara ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// No internal state needs freezing, so this returns the same instance. Immutability comes from

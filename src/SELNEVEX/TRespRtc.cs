@@ -167,34 +167,34 @@ namespace SELNEVEX {
     public static TRespRtc ParseFrom(pb::ByteString data) {
       // BuildParsed is used rather than Build so a parse failure surfaces as a protocol buffer
       // exception.
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TRespRtc ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TRespRtc ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TRespRtc ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TRespRtc ParseFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TRespRtc ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     public static TRespRtc ParseDelimitedFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
     }
     public static TRespRtc ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static TRespRtc ParseFrom(pb::ICodedInputStream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TRespRtc ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Returns the same instance; the read-only state is tracked by the builder's flag rather than

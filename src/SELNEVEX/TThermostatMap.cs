@@ -153,34 +153,34 @@ namespace SELNEVEX {
       return size;
     }
     public static TThermostatMap ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TThermostatMap ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TThermostatMap ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static TThermostatMap ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static TThermostatMap ParseFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TThermostatMap ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     public static TThermostatMap ParseDelimitedFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
     }
     public static TThermostatMap ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static TThermostatMap ParseFrom(pb::ICodedInputStream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static TThermostatMap ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     private TThermostatMap MakeReadOnly() {
       // Freezes the channel list so later adds throw, rather than altering a message that other
