@@ -2,8 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-using System;
-using System.IO;
 namespace SELNEVEX {
   #region Messages
   /// <summary>
@@ -142,7 +140,7 @@ namespace SELNEVEX {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      int size = SerializedSize;
+      CalcSerializedSize();
       // Indexed by sorted name position, not field number. For example, field_names[3] is
       // "FollowType".
       string[] field_names = _tProtoFollowParamFieldNames;
