@@ -20,7 +20,7 @@ namespace BTSCS.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::BTSCS.ProtocGetDevInfoResp, global::BTSCS.ProtocGetDevInfoResp.Builder> internal__static_BTSCS_ProtocGetDevInfoResp__FieldAccessorTable;
     #endregion
 
-    #region Static variables
+    #region Descriptor
     private static pbd::FileDescriptor descriptor;
 
     /// <summary>

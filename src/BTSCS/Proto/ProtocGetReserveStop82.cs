@@ -20,7 +20,7 @@ namespace BTSCS.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::BTSCS.ProtocGetReserveStop82Resp, global::BTSCS.ProtocGetReserveStop82Resp.Builder> internal__static_BTSCS_ProtocGetReserveStop82Resp__FieldAccessorTable;
     #endregion
 
-    #region Static variables
+    #region Descriptor
     private static pbd::FileDescriptor descriptor;
 
     /// <summary>

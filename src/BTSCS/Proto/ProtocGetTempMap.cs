@@ -22,7 +22,7 @@ namespace BTSCS.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::BTSCS.ProtocGetTempMapResp, global::BTSCS.ProtocGetTempMapResp.Builder> internal__static_BTSCS_ProtocGetTempMapResp__FieldAccessorTable;
     #endregion
 
-    #region Static variables
+    #region Descriptor
     private static pbd::FileDescriptor descriptor;
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace BTSCS.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::BTSCS.TZwjLastDfTime, global::BTSCS.TZwjLastDfTime.Builder> internal__static_BTSCS_TZwjLastDfTime__FieldAccessorTable;
     #endregion
 
-    #region Static variables
+    #region Descriptor
     private static pbd::FileDescriptor descriptor;
 
     /// <summary>

@@ -24,7 +24,7 @@ namespace BTSCS.Proto {
     internal static pb::FieldAccess.FieldAccessorTable<global::BTSCS.ProtocLighten81Resp, global::BTSCS.ProtocLighten81Resp.Builder> internal__static_BTSCS_ProtocLighten81Resp__FieldAccessorTable;
     #endregion
 
-    #region Static variables
+    #region Descriptor
     private static pbd::FileDescriptor descriptor;
 
     /// <summary>
