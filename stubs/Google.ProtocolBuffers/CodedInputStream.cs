@@ -85,7 +85,7 @@ namespace Google.ProtocolBuffers {
     /// values, any other tag a single value.
     /// </summary>
     private void ReadPackable<T>(uint fieldTag, ICollection<T> list, Func<G.CodedInputStream, T> read) {
-      if ((fieldTag & 7) != 2) {
+      if (G.WireFormat.GetTagWireType(fieldTag) != G.WireFormat.WireType.LengthDelimited) {
         list.Add(Read(input, read));
         return;
       }

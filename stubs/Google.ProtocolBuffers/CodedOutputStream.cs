@@ -76,13 +76,13 @@ namespace Google.ProtocolBuffers {
       return G.CodedOutputStream.ComputeTagSize(fieldNumber);
     }
 
-    public static int ComputeDoubleSize(int fieldNumber, double value) { return ComputeTagSize(fieldNumber) + 8; }
-    public static int ComputeFloatSize(int fieldNumber, float value) { return ComputeTagSize(fieldNumber) + 4; }
+    public static int ComputeDoubleSize(int fieldNumber, double value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeDoubleSize(value); }
+    public static int ComputeFloatSize(int fieldNumber, float value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeFloatSize(value); }
     public static int ComputeInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeInt64Size(value); }
     public static int ComputeUInt64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeInt32Size(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + ComputeInt32SizeNoTag(value); }
     public static int ComputeInt32SizeNoTag(int value) { return G.CodedOutputStream.ComputeInt32Size(value); }
-    public static int ComputeFixed64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + 8; }
+    public static int ComputeFixed64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeFixed64Size(value); }
     public static int ComputeBoolSize(int fieldNumber, bool value) { return ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeBoolSize(value); }
     public static int ComputeStringSize(int fieldNumber, string value) { return ComputeTagSize(fieldNumber) + ComputeStringSizeNoTag(value); }
     public static int ComputeStringSizeNoTag(string value) { return G.CodedOutputStream.ComputeStringSize(value); }

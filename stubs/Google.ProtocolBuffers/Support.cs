@@ -2,6 +2,7 @@
 // Support types that the generated code names: registry, argument check, tag test and exceptions.
 using System;
 using System.IO;
+using G = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
   /// <summary>No file declares an extension, so a registry holds nothing.</summary>
@@ -27,7 +28,7 @@ namespace Google.ProtocolBuffers {
   public static class WireFormat {
     /// <summary>Wire type 4 ends a group.</summary>
     public static bool IsEndGroupTag(uint tag) {
-      return (tag & 7) == 4;
+      return G.WireFormat.GetTagWireType(tag) == G.WireFormat.WireType.EndGroup;
     }
   }
 
