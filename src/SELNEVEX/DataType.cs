@@ -7,7 +7,7 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace SELNEVEX {
   /// <summary>
-  /// Holds the descriptor of the TDataType enum that RtData.cs import.
+  /// Holds the descriptor of the TDataType enum that RtData.cs imports.
   /// Only the zero value that proto3 requires is known; the file declares no message.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
